@@ -1,4 +1,4 @@
-.PHONY: deps test example
+.PHONY: test example
 ComboBoxExtended.dll: src/ComboBoxExtended/*.cs
 	mcs -t:library -r:System.Windows.Forms -out:$@ $^
 test example: ComboBoxExtended.dll

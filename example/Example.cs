@@ -7,11 +7,9 @@ class Example
     {
         var form = new Form();
         var items = new ComboCollection<ComboBoxItem> { ItemsBase = new ComboBox { Parent = form }.Items };
-        items.UpdateItems += (sender, e) => { form.Text = items.ItemsBase.Count + " items"; };
-        foreach (var text in new[] { "Red", "Green", "Blue" })
-        {
-            items.Add(new ComboBoxItem { Text = text });
-        }
+        items.UpdateItems += (sender, e) => { form.Text = items.Count + " items"; };
+        items.Add(new ComboBoxItem { Text = "Red" });
+        items.Add(new ComboBoxItem { Text = "Blue" });
         Application.Run(form);
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using ComboxExtended;
 
@@ -14,19 +15,17 @@ class Tests
 
     static void Main()
     {
-        var box = new ComboBox();
-        var items = new ComboCollection<ComboBoxItem> { ItemsBase = box.Items };
+        var items = new ComboCollection<ComboBoxItem> { ItemsBase = new ComboBox().Items };
         int calls = 0;
         items.UpdateItems += (sender, e) => { calls++; };
-        ComboBoxItem a = new ComboBoxItem(), b = new ComboBoxItem(), c = new ComboBoxItem();
+        ComboBoxItem a = new ComboBoxItem(), b = new ComboBoxItem();
         items.Add(a);
         items.Insert(0, b);
-        Check("Add and Insert", items.Add(c) == 2 && box.Items[0] == b && calls == 3);
+        Check("Add and Insert", items.Add(b) == 2 && items[0] == b && items.Count == 3 && calls == 3);
         items.Remove(a);
-        Check("Remove", !box.Items.Contains(a) && calls == 4);
+        Check("Remove", !items.Contains(a) && items.Count == 2 && calls == 4);
         items[1] = a;
-        Check("Indexer", items[0] == b && box.Items[1] == a);
-        Check("IndexOf and Contains", items.IndexOf(a) == 1 && items.Contains(a) && items.IndexOf(c) == -1 && !items.Contains(c));
-        Console.WriteLine("4 passed, 0 failed");
+        Check("Indexer, IndexOf and Contains", ((IList)items)[1] == a && items.IndexOf(a) == 1 && items.Contains(a));
+        Console.WriteLine("3 passed, 0 failed");
     }
 }

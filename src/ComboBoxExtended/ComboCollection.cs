@@ -10,13 +10,14 @@ namespace ComboxExtended
         public ComboBoxItem this[int index]
         {
             get { return (ComboBoxItem)ItemsBase[index]; }
-            set { ItemsBase[index] = value; }
+            set { ItemsBase[index] = InnerList[index] = value; }
         }
         public EventHandler UpdateItems;
 
         public int Add(ComboBoxItem value)
         {
             int ret = ItemsBase.Add(value);
+            InnerList.Add(value);
             UpdateItems(this, null);
             return ret;
         }
@@ -29,12 +30,14 @@ namespace ComboxExtended
         public void Insert(int index, ComboBoxItem value)
         {
             ItemsBase.Insert(index, value);
+            InnerList.Insert(index, value);
             UpdateItems(this, null);
         }
 
         public void Remove(ComboBoxItem value)
         {
             ItemsBase.Remove(value);
+            InnerList.Remove(value);
             UpdateItems(this, null);
         }
 
