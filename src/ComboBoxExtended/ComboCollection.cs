@@ -16,10 +16,10 @@ namespace ComboxExtended
 
         public int Add(ComboBoxItem value)
         {
-            int ret = ItemsBase.Add(value);
+            int index = ItemsBase.Add(value);
             InnerList.Add(value);
             UpdateItems(this, null);
-            return ret;
+            return index;
         }
 
         public int IndexOf(ComboBoxItem value)
